@@ -1,0 +1,48 @@
+using System;
+using BatchEdit.Models;
+using Xunit;
+
+namespace BatchEdit.Tests
+{
+    // The employee list is static and shared, so every MockDb test stays in this class.
+    public class MockDbTests : IDisposable
+    {
+        public void Dispose()
+        {
+            // Leaves the shared list to be seeded afresh by the next MockDb.
+            new MockDb().Employees = null;
+        }
+
+        [Fact]
+        public void EmployeeEditsPersistAcrossInstancesUntilTheListIsCleared()
+        {
+            MockDb editing = new MockDb();
+            editing.Employees[0].Salary = 1;
+            editing.Employees.RemoveAt(1);
+
+            MockDb reading = new MockDb();
+            Assert.Equal(1, reading.Employees[0].Salary);
+            Assert.Equal(9, reading.Employees.Count);
+
+            reading.Employees = null;
+            MockDb seeded = new MockDb();
+            Assert.Equal(10, seeded.Employees.Count);
+            Assert.Equal(950000, seeded.Employees[0].Salary);
+            Assert.Equal("Vikas Nair", seeded.Employees[1].Name);
+        }
+
+        [Fact]
+        public void EachInstanceGetsFreshCountriesThatResolveEveryEmployee()
+        {
+            MockDb editing = new MockDb();
+            editing.Countries[0].Name = "Renamed";
+            editing.Countries.RemoveAt(5);
+
+            MockDb reading = new MockDb();
+            Assert.Equal(6, reading.Countries.Count);
+            Assert.Equal("India", reading.Countries[0].Name);
+            Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }, reading.Countries.ConvertAll(c => c.Id));
+            Assert.All(reading.Employees, e => Assert.Contains(reading.Countries, c => c.Id == e.CountryId));
+        }
+    }
+}
