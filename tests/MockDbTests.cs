@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using BatchEdit.Models;
 using Xunit;
 
@@ -29,6 +30,20 @@ namespace BatchEdit.Tests
             Assert.Equal(10, seeded.Employees.Count);
             Assert.Equal(950000, seeded.Employees[0].Salary);
             Assert.Equal("Vikas Nair", seeded.Employees[1].Name);
+
+            // Two requests that build the first MockDb at once each see the whole list, seeded once.
+            for (int round = 0; round < 1000; round++)
+            {
+                seeded.Employees = null;
+                Barrier start = new Barrier(2);
+                int seen = 0;
+                Thread other = new Thread(() => { start.SignalAndWait(); seen = new MockDb().Employees.Count; });
+                other.Start();
+                start.SignalAndWait();
+                int mine = new MockDb().Employees.Count;
+                other.Join();
+                Assert.Equal(new[] { 10, 10, 10 }, new[] { seen, mine, seeded.Employees.Count });
+            }
         }
 
         [Fact]
