@@ -11,7 +11,7 @@ namespace BatchEdit.Models
         /// </summary>
         private static List<Employee> _Employees = null;
         private static readonly object _EmployeesLock = new object();
-        private List<Country> cr;
+        private List<Country> _Countries;
 
         public List<Employee> Employees
         {
@@ -28,8 +28,8 @@ namespace BatchEdit.Models
 
         public List<Country> Countries
         {
-            get => cr;
-            set => cr = value;
+            get => _Countries;
+            set => _Countries = value;
         }
 
         public MockDb()
